@@ -247,9 +247,9 @@ namespace NordeZa
         /// <param name="numer">nowe Lp</param>
         public void UstawLp(int numer)
         {
-            // Unlike PodmiotyRozszerzony, this writes only to the wrapped section record and
-            // leaves the lp display string unchanged. The new number appears only after Wczytaj
-            // runs again, for example by reassigning Dzial.
+            // As in PodmiotyRozszerzony, the number goes both to the display string and back
+            // into the wrapped section record.
+            lp = numer.ToString();
             if (dzial is DzialIIITyp)
                 ((DzialIIITyp)dzial).lp = numer;
             if (dzial is DzialIVTyp)

@@ -167,9 +167,8 @@ namespace NordeZa.Slowniki
 
                     int columnCount = 0;
 
-                    // The loop stops at i == 0 as well as -1, so an empty leading field ends
-                    // column splitting early. For ";x", no further columns are read.
-                    while (i > 0)
+                    // An empty field (i == 0) is read as "" and the split goes on.
+                    while (i >= 0)
                     {
                         if (columnCount == _keyCol)
                         {

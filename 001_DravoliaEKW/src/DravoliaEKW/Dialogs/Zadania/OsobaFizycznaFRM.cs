@@ -34,10 +34,9 @@ namespace DravoliaEKW.Dialogs.Zadania
             InitializeComponent();
         }
         /// <summary>
-        /// Assigns the field directly, so control enabling is not re-applied here; it changes only
-        /// once Tryb is set or UstawDane runs.
+        /// Sets Tryb, so the mode's enabling of the share and administrator controls applies.
         /// </summary>
-        public OsobaFizycznaFRM(int _tryb) : this() { tryb = _tryb; }
+        public OsobaFizycznaFRM(int _tryb) : this() { Tryb = _tryb; }
 
         private void anulujBT_Click(object sender, EventArgs e)
         {
@@ -154,7 +153,8 @@ namespace DravoliaEKW.Dialogs.Zadania
                 administratorCB.Enabled = false;
             }
 
-            if (tryb == (int)Utils.AppTrybPracy.edycjaOsobaFizycznaWierzyciela) // Hipoteka
+            if (tryb == (int)Utils.AppTrybPracy.edycjaOsobaFizycznaWierzyciela ||
+                tryb == (int)Utils.AppTrybPracy.dodanieOsobeFizycznejWierzycielaDoHipoteki) // Hipoteka
             {
                 udzialUC1.Enabled = false;
                 administratorCB.Enabled = true;

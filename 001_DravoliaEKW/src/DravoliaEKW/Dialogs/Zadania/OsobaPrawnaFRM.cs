@@ -38,20 +38,25 @@ namespace DravoliaEKW.Dialogs.Zadania
         }
 
         /// <summary>
-        /// Assigns the field directly, so control enabling is not re-applied here; it changes only
-        /// once Tryb is set or UstawDane runs.
+        /// Sets Tryb, so the mode's enabling of the share and administrator controls applies.
         /// </summary>
-        public OsobaPrawnaFRM(int _tryb) : this() { tryb = _tryb; }
+        public OsobaPrawnaFRM(int _tryb) : this() { Tryb = _tryb; }
 
         /// <summary>
         /// Picks the mode from the runtime type of osoba; null leaves the form and mode unchanged.
-        /// The checks are separate ifs in the order owner, generic, creditor, so an object matching
-        /// several runs each and the last Tryb set wins.
+        /// The checks are separate ifs in the order generic, owner, creditor, so an owner or creditor
+        /// object, which is also generic, runs its own branch last and its Tryb wins.
         /// </summary>
         internal void UstawDane(object osoba)
         {
             if (osoba != null)
             {
+                if (osoba is OsPrawnaJednoOrganizacyjnaTyp)
+                {
+                    OsPrawnaJednoOrganizacyjnaTyp profile = (OsPrawnaJednoOrganizacyjnaTyp)osoba;
+                    osobaPrawnaUC1.UstawDane(profile);
+                    Tryb = (int)Utils.AppTrybPracy.edycjaOsobaPrawnaZWlasnosciWsp;
+                }
                 if (osoba is OsPrawnaJednoOrganizacyjnaDaneWlascicielaTyp)
                 {
                     OsPrawnaJednoOrganizacyjnaDaneWlascicielaTyp profile = (OsPrawnaJednoOrganizacyjnaDaneWlascicielaTyp)osoba;
@@ -59,12 +64,6 @@ namespace DravoliaEKW.Dialogs.Zadania
                     udzialUC1.UstawDane(profile.udzial);
                     Tryb = (int)Utils.AppTrybPracy.edycjaOsobaPrawnaWlasciciela;
 
-                }
-                if (osoba is OsPrawnaJednoOrganizacyjnaTyp)
-                {
-                    OsPrawnaJednoOrganizacyjnaTyp profile = (OsPrawnaJednoOrganizacyjnaTyp)osoba;
-                    osobaPrawnaUC1.UstawDane(profile);
-                    Tryb = (int)Utils.AppTrybPracy.edycjaOsobaPrawnaZWlasnosciWsp;
                 }
                 if (osoba is OsPrawnaJednoOrganizacyjnaDaneWierzycielaTyp)
                 {

@@ -1,0 +1,9 @@
+namespace NordeZa.WnioskiStorage
+{
+    /// <summary>
+    /// Dane wybranego lokalu (przekazywane przez WybranoLokal)
+    /// </summary>
+    public class DaneLokalu
+    {
+    }
+}
