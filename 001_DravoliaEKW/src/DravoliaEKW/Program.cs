@@ -80,7 +80,7 @@ namespace DravoliaEKW
         /// <summary>
         /// Czyta osobę zapisaną przez XmlSerializer; klasę wskazuje nazwa elementu głównego
         /// </summary>
-        private static object WczytajOsobe(string plik)
+        internal static object WczytajOsobe(string plik)
         {
             using (XmlReader czytnik = XmlReader.Create(plik))
             {
@@ -90,7 +90,7 @@ namespace DravoliaEKW
             }
         }
 
-        private static void Wypisz(object osoba)
+        internal static void Wypisz(object osoba)
         {
             new XmlSerializer(osoba.GetType()).Serialize(Console.Out, osoba);
             Console.Out.WriteLine();
