@@ -22,9 +22,10 @@ namespace DravoliaEKW
         [STAThread]
         static int Main(string[] args)
         {
-            if (args.Length < 1 || args.Length > 2 || (args.Length == 2 && !File.Exists(args[1])) ||
-                (!Enum.IsDefined(typeof(Utils.AppTrybPracy), args[0]) && !File.Exists(args[0])) ||
-                args[0] == Utils.AppTrybPracy.wczytaniePrawoASM.ToString())
+            bool trybPracy = args.Length > 0 && Enum.IsDefined(typeof(Utils.AppTrybPracy), args[0]) &&
+                args[0] != Utils.AppTrybPracy.wczytaniePrawoASM.ToString();
+            if (args.Length < 1 || args.Length > 2 || !(trybPracy || File.Exists(args[0])) ||
+                (args.Length == 2 && !File.Exists(args[1])))
             {
                 Console.Error.WriteLine("Użycie: DravoliaEKW.exe TRYB|OSOBA.xml [WNIOSEK.xml]");
                 return 2;
@@ -42,7 +43,7 @@ namespace DravoliaEKW
             OsobaFizycznaFRM fizyczna = null;
             OsobaPrawnaFRM prawna = null;
             object osoba = null;
-            if (Enum.IsDefined(typeof(Utils.AppTrybPracy), args[0]))
+            if (trybPracy)
             {
                 // Tryby osoby fizycznej stoją w wyliczeniu przed trybami osoby prawnej.
                 Utils.AppTrybPracy tryb = (Utils.AppTrybPracy)Enum.Parse(typeof(Utils.AppTrybPracy), args[0]);
