@@ -342,4 +342,24 @@ public class DialogiTests
             }
         }
     }
+
+    private class WitrynaProjektanta : System.ComponentModel.ISite
+    {
+        public System.ComponentModel.IComponent Component { get; set; }
+        public System.ComponentModel.IContainer Container => null;
+        public bool DesignMode => true;
+        public string Name { get; set; }
+        public object GetService(System.Type serviceType) => null;
+    }
+
+    // IsDesignMode caches its first answer for the whole process, so this is its only call.
+    [Fact]
+    public void KontrolkaWPaneluProjektantaJestWTrybieProjektowania()
+    {
+        Panel panel = new Panel();
+        panel.Site = new WitrynaProjektanta { Component = panel };
+        TextBox pole = new TextBox();
+        panel.Controls.Add(pole);
+        Assert.True(AKT3.Controls.Extensions.ControlExtension.IsDesignMode(pole));
+    }
 }
