@@ -19,7 +19,7 @@ public class NordeZaTests
     public void SlownikWKWCzytaKolumnyIDodajeDIRN()
     {
         SlownikWKW slownik = new SlownikWKW();
-        Assert.Equal(0, slownik.LoadFromFile(Plik("AB1C;1;C;Sąd Rejonowy;ul. Sądowa;1;2;Przykładowo;00-001;Miasto2;x;y;IV;7\n")));
+        Assert.Equal(0, slownik.LoadFromFile(Plik("AB1C;1;C;Sąd Rejonowy;ul. Sądowa;1;2;Przykładowo;00-001;Miasto2;x;y;IV;7\n\nAB1C;tylko dwie kolumny\n")));
         WKWSlownikItem wydzial = slownik.getAllItems()[0];
         Assert.Equal(new[] { "AB1C", "1", "C", "Sąd Rejonowy", "ul. Sądowa", "1", "2", "Przykładowo", "00-001", "Miasto2", "IV", "7" },
             new[] { wydzial.Kod, wydzial.value1, wydzial.value2, wydzial.nazwa, wydzial.ulica, wydzial.nrDomu, wydzial.nrLokalu,
@@ -30,10 +30,10 @@ public class NordeZaTests
     }
 
     [Fact]
-    public void SlownikWKWZBlednaLiniaZwraca1()
+    public void SlownikWKWBezPlikuZwraca1AKonstruktorRzuca()
     {
-        Assert.Equal(1, new SlownikWKW().LoadFromFile(Plik("AB1C;tylko dwie kolumny\n")));
         Assert.Equal(1, new SlownikWKW().LoadFromFile(Path.Combine(Path.GetTempPath(), "brak-pliku.csv")));
+        Assert.Throws<IOException>(() => new SlownikWKW(Path.Combine(Path.GetTempPath(), "brak-pliku.csv")));
     }
 
     [Fact]
@@ -61,9 +61,9 @@ public class NordeZaTests
     }
 
     [Fact]
-    public void SlownikBezPlikuJestPusty()
+    public void SlownikBezPlikuRzuca()
     {
-        Assert.Empty(new Slownik(Path.Combine(Path.GetTempPath(), "brak-pliku.csv"), 0, 1, 2).getAllItems());
+        Assert.Throws<FileNotFoundException>(() => new Slownik(Path.Combine(Path.GetTempPath(), "brak-pliku.csv"), 0, 1, 2));
     }
 
     [Fact]

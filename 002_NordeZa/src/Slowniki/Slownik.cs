@@ -149,13 +149,13 @@ namespace NordeZa.Slowniki
         {
             this.itemList = new List<SlownikItem>();
             
-            // Any failure, e.g. a missing file, is swallowed. The dictionary then holds the lines
-            // read so far, possibly none, and the reader is not closed.
+            // Any failure, e.g. a missing file, closes the reader and is passed on to the caller.
+            StreamReader LineReader = null;
             try
             {
                 string line;
 
-                StreamReader LineReader = new StreamReader(_filename);
+                LineReader = new StreamReader(_filename);
 
                 while ((line = LineReader.ReadLine()) != null)
                 {
@@ -217,6 +217,11 @@ namespace NordeZa.Slowniki
             }
             catch (Exception)
             {
+                if (LineReader != null)
+                {
+                    LineReader.Close();
+                }
+                throw;
             }
         }
 

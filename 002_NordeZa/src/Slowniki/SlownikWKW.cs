@@ -44,9 +44,9 @@ namespace NordeZa.Slowniki
         /// </param>
         public SlownikWKW(string fileName)
         {
-            // Unlike the parameterless constructor, itemList may be null here if LoadFromFile
-            // fails before it assigns the list.
-            LoadFromFile(fileName);
+            // A file that cannot be read throws, so no caller gets an empty dictionary unaware.
+            if (LoadFromFile(fileName) != 0)
+                throw new IOException("Nie można wczytać słownika " + fileName);
         }
        
         /// <summary>
@@ -67,6 +67,9 @@ namespace NordeZa.Slowniki
 
                 while ((line = LineReader.ReadLine()) != null)
                 {
+                    // A blank line, or one with fewer than the 13 semicolons read below, is skipped.
+                    if (line.Split(';').Length < 14)
+                        continue;
                     WKWSlownikItem item = new WKWSlownikItem();
                     int lastIndex = line.IndexOf(";");
                     item.Kod = line.Substring(0, lastIndex);
