@@ -11,8 +11,7 @@ namespace DravoliaEKW.Dialogs.Zadania
         public event ZakonczEdycjeIZamknij zapisziZamknijEV;
         private int tryb = 1;    // 1.wlasciciel - dolaczany udzial;2.wierzyciel - administrator hipoteki
         /// <summary>
-        /// Holds the most recently opened copy window; both copy callbacks close whichever instance
-        /// this points to.
+        /// Holds the open copy window; both copy callbacks close it.
         /// </summary>
         private Common.KopijuDaneFRM frmk=null;
 
@@ -181,11 +180,12 @@ namespace DravoliaEKW.Dialogs.Zadania
         }
 
         /// <summary>
-        /// Opens a new non-modal copy window on every click, in legal-entity header mode; frmk is
-        /// overwritten, so the callbacks close only the newest window.
+        /// Opens a new non-modal copy window on every click, in legal-entity header mode,
+        /// and closes the one opened before, so the callbacks close the window they come from.
         /// </summary>
         private void kopiujBT_Click(object sender, EventArgs e)
         {
+            if (frmk != null) frmk.Close();
             frmk = new Common.KopijuDaneFRM();
             frmk.wybranoEV += new WybranoOsobe(KopiujDaneOsoby);
             frmk.anulujEV += new Anuluj(AnulijKopiujdane);
