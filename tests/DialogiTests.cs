@@ -261,7 +261,7 @@ public class DialogiTests
 
     private static Form OknoKopiowania()
     {
-        return Application.OpenForms.Cast<Form>().Single(f => f.Name == "KopijuDaneFRM");
+        return Application.OpenForms.Cast<Form>().Single(f => f.Name == "KopiujDaneFRM");
     }
 
     private static void UstawWniosek()

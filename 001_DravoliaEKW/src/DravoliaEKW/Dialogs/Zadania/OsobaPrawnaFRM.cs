@@ -13,7 +13,7 @@ namespace DravoliaEKW.Dialogs.Zadania
         /// <summary>
         /// Holds the open copy window; both copy callbacks close it.
         /// </summary>
-        private Common.KopijuDaneFRM frmk=null;
+        private Common.KopiujDaneFRM frmk=null;
 
         /// <summary>
         /// Setting Tryb also re-applies which of the share and administrator controls are enabled.
@@ -186,7 +186,7 @@ namespace DravoliaEKW.Dialogs.Zadania
         private void kopiujBT_Click(object sender, EventArgs e)
         {
             if (frmk != null) frmk.Close();
-            frmk = new Common.KopijuDaneFRM();
+            frmk = new Common.KopiujDaneFRM();
             frmk.wybranoEV += new WybranoOsobe(KopiujDaneOsoby);
             frmk.anulujEV += new Anuluj(AnulijKopiujdane);
             frmk.UstawDane((int)Utils.DaneOsoboweTryp.GlowaPrawna);

@@ -9,12 +9,12 @@ namespace DravoliaEKW.Dialogs.Common
     /// <summary>
     /// Wybór osoby z nagłówka otwartego wniosku do skopiowania jej danych
     /// </summary>
-    public partial class KopijuDaneFRM : Form
+    public partial class KopiujDaneFRM : Form
     {
         public event WybranoOsobe wybranoEV;
         public event Anuluj anulujEV;
 
-        public KopijuDaneFRM()
+        public KopiujDaneFRM()
         {
             InitializeComponent();
         }

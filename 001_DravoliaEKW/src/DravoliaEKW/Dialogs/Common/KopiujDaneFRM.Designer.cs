@@ -1,6 +1,6 @@
 namespace DravoliaEKW.Dialogs.Common
 {
-    partial class KopijuDaneFRM
+    partial class KopiujDaneFRM
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -86,13 +86,13 @@ namespace DravoliaEKW.Dialogs.Common
             this.wybierzBT.UseVisualStyleBackColor = true;
             this.wybierzBT.Click += new System.EventHandler(this.wybierzBT_Click);
             // 
-            // KopijuDaneFRM
+            // KopiujDaneFRM
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(236)))), ((int)(((byte)(242)))), ((int)(((byte)(203)))));
             this.ClientSize = new System.Drawing.Size(788, 372);
-            this.Name = "KopijuDaneFRM";
+            this.Name = "KopiujDaneFRM";
             this.Text = "Kopiuj dane z nagłówka";
             this.Controls.Add(this.wybierzBT);
             this.Controls.Add(this.anulujBT);
