@@ -24,7 +24,7 @@ namespace DravoliaEKW
         /// <summary>
         /// Rodzaj osób z nagłówka wniosku pokazywanych w oknie kopiowania
         /// </summary>
-        public enum DaneOsoboweTryp
+        public enum DaneOsoboweTryb
         {
             GlowaFizyczna,
             GlowaPrawna,

@@ -25,7 +25,7 @@ namespace DravoliaEKW.Dialogs.Common
         /// </summary>
         public void UstawDane(int tryb)
         {
-            bool fizyczne = tryb == (int)Utils.DaneOsoboweTryp.GlowaFizyczna;
+            bool fizyczne = tryb == (int)Utils.DaneOsoboweTryb.GlowaFizyczna;
             List<DaneOsoboweRozszerzony> osoby = new List<DaneOsoboweRozszerzony>();
             foreach (DaneOsobowe dos in Program.Wniosek.DaneOsobowe)
             {

@@ -188,8 +188,8 @@ namespace DravoliaEKW.Dialogs.Zadania
             if (frmk != null) frmk.Close();
             frmk = new Common.KopiujDaneFRM();
             frmk.wybranoEV += new WybranoOsobe(KopiujDaneOsoby);
-            frmk.anulujEV += new Anuluj(AnulijKopiujdane);
-            frmk.UstawDane((int)Utils.DaneOsoboweTryp.GlowaFizyczna);
+            frmk.anulujEV += new Anuluj(AnulujKopiujDane);
+            frmk.UstawDane((int)Utils.DaneOsoboweTryb.GlowaFizyczna);
             frmk.Show();
         }
 
@@ -199,7 +199,7 @@ namespace DravoliaEKW.Dialogs.Zadania
             if (dos != null) osobaFizycznaUC1.KopiujDane(dos);
             frmk.Close();
         }
-        private void AnulijKopiujdane()
+        private void AnulujKopiujDane()
         {
             frmk.Close();
         }
