@@ -52,23 +52,23 @@ namespace DravoliaEKW.Dialogs.Zadania
             {
                 if (osoba is OsPrawnaJednoOrganizacyjnaTyp)
                 {
-                    OsPrawnaJednoOrganizacyjnaTyp profile = (OsPrawnaJednoOrganizacyjnaTyp)osoba;
-                    osobaPrawnaUC1.UstawDane(profile);
+                    OsPrawnaJednoOrganizacyjnaTyp ostyp = (OsPrawnaJednoOrganizacyjnaTyp)osoba;
+                    osobaPrawnaUC1.UstawDane(ostyp);
                     Tryb = (int)Utils.AppTrybPracy.edycjaOsobaPrawnaZWlasnosciWsp;
                 }
                 if (osoba is OsPrawnaJednoOrganizacyjnaDaneWlascicielaTyp)
                 {
-                    OsPrawnaJednoOrganizacyjnaDaneWlascicielaTyp profile = (OsPrawnaJednoOrganizacyjnaDaneWlascicielaTyp)osoba;
-                    osobaPrawnaUC1.UstawDane(profile);
-                    udzialUC1.UstawDane(profile.udzial);
+                    OsPrawnaJednoOrganizacyjnaDaneWlascicielaTyp ostyp = (OsPrawnaJednoOrganizacyjnaDaneWlascicielaTyp)osoba;
+                    osobaPrawnaUC1.UstawDane(ostyp);
+                    udzialUC1.UstawDane(ostyp.udzial);
                     Tryb = (int)Utils.AppTrybPracy.edycjaOsobaPrawnaWlasciciela;
 
                 }
                 if (osoba is OsPrawnaJednoOrganizacyjnaDaneWierzycielaTyp)
                 {
-                    OsPrawnaJednoOrganizacyjnaDaneWierzycielaTyp profile = (OsPrawnaJednoOrganizacyjnaDaneWierzycielaTyp)osoba;
-                    osobaPrawnaUC1.UstawDane(profile);
-                    administratorCB.Checked = profile.administratorHipoteki;
+                    OsPrawnaJednoOrganizacyjnaDaneWierzycielaTyp ostyp = (OsPrawnaJednoOrganizacyjnaDaneWierzycielaTyp)osoba;
+                    osobaPrawnaUC1.UstawDane(ostyp);
+                    administratorCB.Checked = ostyp.administratorHipoteki;
                     Tryb = (int)Utils.AppTrybPracy.edycjaOsobaPrawnaWierzyciela;
                 }
             }
