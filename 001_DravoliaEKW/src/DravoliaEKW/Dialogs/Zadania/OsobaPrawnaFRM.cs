@@ -9,7 +9,7 @@ namespace DravoliaEKW.Dialogs.Zadania
     {
         public event AnulujEdycje anulujEdycjeEV;
         public event ZakonczEdycjeIZamknij zapisziZamknijEV;
-        private int tryb = 1;    // 1.wlasciciel - dolaczany udzial;2.wierzyciel - administrator hipoteki
+        private int tryb = (int)Utils.AppTrybPracy.edycjaOsobaFizycznaWlasciciela;    // 1.wlasciciel - dolaczany udzial;2.wierzyciel - administrator hipoteki
         /// <summary>
         /// Holds the open copy window; both copy callbacks close it.
         /// </summary>
